@@ -22,12 +22,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         var __value_m_gid = obj.a;
         // Fields 1 and 2 are always written, even when zero; the fields below are omitted when
         // they hold their default.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_gid, writer);
 
         // m_BId (2)
         var __value_m_BId = obj.b;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // Each enum member is mapped to an explicit wire number, so renumbering the enum in code
         // does not change the wire format. A value outside the listed members throws instead of
         // writing an unknown number.
@@ -124,7 +124,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             {
                 var __value_m_pos = __item_m_pos[__item_index_m_pos];
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_pos, writer);
 
                 __item_index_m_pos++;
@@ -137,7 +137,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_personType = obj.d;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch (__value_m_personType)
             {
                 case E_PERSON_TYPE.Player:
@@ -180,7 +180,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_personType = obj.e;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_personType, writer);
         }
 
@@ -195,7 +195,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             {
                 var __value_m_skillId = __item_m_skillId[__item_index_m_skillId];
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_skillId, writer);
 
                 __item_index_m_skillId++;
@@ -214,7 +214,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             {
                 var __value_m_effectIds = __item_m_effectIds[__item_index_m_effectIds];
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_effectIds, writer);
 
                 __item_index_m_effectIds++;
@@ -240,7 +240,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_showBloodMPBChangeValue = obj.i;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_showBloodMPBChangeValue, writer);
         }
 
@@ -249,7 +249,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_energyMPBChangeValue = obj.j;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_energyMPBChangeValue, writer);
         }
 
@@ -258,7 +258,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_OpType = obj.k;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_OpType, writer);
         }
 
@@ -267,7 +267,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_buffid = obj.l;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_buffid, writer);
         }
 
@@ -276,7 +276,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_buffRound = obj.m;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_buffRound, writer);
         }
 
@@ -285,7 +285,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_buffType = obj.n;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_buffType, writer);
         }
 
@@ -294,7 +294,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_buffNum = obj.o;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_buffNum, writer);
         }
 
@@ -303,7 +303,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_buffEffectType = obj.p;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_buffEffectType, writer);
         }
 
@@ -323,7 +323,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_isJump = obj.r;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_isJump, writer);
         }
 
@@ -332,7 +332,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_clientSide = obj.s;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_clientSide, writer);
         }
 
@@ -341,7 +341,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_clientSkillStatus = obj.t;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_clientSkillStatus, writer);
         }
 
@@ -371,7 +371,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_m_tauntFlag = obj.t2;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_tauntFlag, writer);
         }
 
@@ -380,7 +380,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             var __value_HasChangeAffect = obj.t3;
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value_HasChangeAffect, writer);
         }
 
@@ -539,7 +539,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 
                         // HasSubValue stops at the end of the block, so an empty packed block adds
                         // nothing.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             __list_m_pos.Add(reader.ReadInt32());
                         }
@@ -646,7 +646,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     {
                         var __token_m_skillId = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             __list_m_skillId.Add(reader.ReadInt32());
                         }
@@ -686,7 +686,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     {
                         var __token_m_effectIds = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             __list_m_effectIds.Add(reader.ReadInt32());
                         }
@@ -988,7 +988,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 
         // serverTimeTick (1)
         var __value_serverTimeTick = obj.a;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__value_serverTimeTick, writer);
 
         // gmNotice (2)
@@ -1003,7 +1003,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 
         // roleLevel (3)
         var __value_roleLevel = obj.c;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__value_roleLevel, writer);
 
         // Unknown fields captured on read are written back after the known fields.
@@ -1110,12 +1110,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 
         // m_gid (1)
         var __value_m_gid = obj.a;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_gid, writer);
 
         // m_bloodId (2)
         var __value_m_bloodId = obj.b;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(__value_m_bloodId, writer);
 
         // m_resPath (3)

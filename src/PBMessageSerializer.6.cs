@@ -21,19 +21,19 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // .protogen.H2_BattleFinish.uid
         {
             var value = obj.uid;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattleFinish.camp
         {
             var value = obj.camp;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattleFinish.battleid
         {
             var value = obj.battleid;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 case global::RalveRen.E_BATTLE_ID.E_BATTLE_ROLE:
@@ -90,7 +90,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // .protogen.H2_BattleFinish.round
         {
             var value = obj.round;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -210,13 +210,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // .protogen.H2_BattlerData.pos
         {
             var value = obj.pos;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattlerData.dir
         {
             var value = obj.dir;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -274,13 +274,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // .protogen.H2_BattlerData.BInitData.iid
         {
             var value = obj.iid;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattlerData.BInitData.type
         {
             var value = obj.type;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 case global::RalveRen.E_PERSON_TYPE.E_PERSON_NULL:
@@ -321,7 +321,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             var value = obj.filed_4;
             if (value != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -330,7 +330,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             var value = obj.profession;
             if (value != global::RalveRen.E_ROLE_PROFESSION_TYPE.E_ROLE_SWORDMAN)
             {
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 switch (value)
                 {
                     case global::RalveRen.E_ROLE_PROFESSION_TYPE.E_ROLE_SWORDMAN:
@@ -354,7 +354,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             var value = obj.sex;
             if (value != global::RalveRen.E_ROLE_SEX_TYPE.E_ROLE_WARRIOR_MALE)
             {
-                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 switch (value)
                 {
                     case global::RalveRen.E_ROLE_SEX_TYPE.E_ROLE_WARRIOR_MALE:
@@ -373,13 +373,13 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // .protogen.H2_BattlerData.BInitData.level
         {
             var value = obj.level;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattlerData.BInitData.model
         {
             var value = obj.model;
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattlerData.BInitData.filed_9
@@ -387,14 +387,14 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             var value = obj.filed_9;
             if (value != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(value, dest);
             }
         }
         // .protogen.H2_BattlerData.BInitData.aid
         {
             var value = obj.aid;
-            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattlerData.BInitData.skills
@@ -403,7 +403,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             var list = obj.skills;
             foreach (var value in list)
             {
-                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -423,7 +423,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             var list = obj.special_content;
             foreach (var value in list)
             {
-                ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -432,7 +432,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             var value = obj.filed_14;
             if (value != 0)
             {
-                ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -441,20 +441,20 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             var value = obj.filed_15;
             if (value != 0)
             {
-                ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(value, dest);
             }
         }
         // .protogen.H2_BattlerData.BInitData.fashion
         {
             var value = obj.fashion;
-            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattlerData.BInitData.filed_17
         {
             var value = obj.filed_17;
-            ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // .protogen.H2_BattlerData.BInitData.filed_18
@@ -607,7 +607,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             var token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 list.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -655,7 +655,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             var token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 list.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(token, source);
                         }

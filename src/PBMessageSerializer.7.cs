@@ -16,14 +16,14 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// Field 1 is written even when zero, unlike most later fields, so the room number is
 			// always on the wire.
 			int num = a.nRoom;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(num, pbw);
 			E_BATTLE_ID battleID = a.eBattleID;
 			// SINGLE maps to wire value 0, the default, so it is left off the wire and the
 			// reader's default restores it.
 			if (battleID != E_BATTLE_ID.SINGLE)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, pbw);
 				// The wire value comes from this explicit table, not the enum's numeric value, so
 				// reordering enum members doesn't change the encoding. A new member needs a case
 				// here and in ReadH2_BattleStartAgain, or writing it throws.
@@ -90,7 +90,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				while (i < count)
 				{
 					int num2 = list2[i];
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, pbw);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, pbw);
 					ProtoWriter.WriteInt32(num2, pbw);
 					i++;
 				}
@@ -100,37 +100,37 @@ public sealed partial class PBMessageSerializer : TypeModel
 			int num3 = a.nGateNum;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, pbw);
 				ProtoWriter.WriteInt32(num3, pbw);
 			}
 			int num4 = a.nGVInfo;
 			if (num4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, pbw);
 				ProtoWriter.WriteInt32(num4, pbw);
 			}
 			int num5 = a.nAutoBattle;
 			if (num5 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, pbw);
 				ProtoWriter.WriteInt32(num5, pbw);
 			}
 			int num6 = a.nStageMode;
 			if (num6 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, pbw);
 				ProtoWriter.WriteInt32(num6, pbw);
 			}
 			int num7 = a.nPVPRule;
 			if (num7 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, pbw);
 				ProtoWriter.WriteInt32(num7, pbw);
 			}
 			int num8 = a.nExtraInfo;
 			if (num8 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, pbw);
 				ProtoWriter.WriteInt32(num8, pbw);
 			}
 			string text = a.sNickName;
@@ -144,7 +144,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// SERVANT maps to wire value 0, the default, so it is omitted like SINGLE above.
 			if (personType != E_PERSON_TYPE.SERVANT)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, pbw);
 				switch (personType)
 				{
 				case E_PERSON_TYPE.SERVANT:
@@ -173,7 +173,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			int num9 = a.nClientClassID;
 			if (num9 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, pbw);
 				ProtoWriter.WriteInt32(num9, pbw);
 			}
 			// Re-emits unknown fields kept by the reader's AppendExtensionData, so a
@@ -395,7 +395,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 							else
 							{
 								SubItemToken token = ProtoReader.StartSubItem(pbr);
-								while (ProtoReader.HasSubValue(WireType.Varint, pbr))
+								while (ProtoReader.HasSubValue(WireType.Variant, pbr))
 								{
 									list.Add(pbr.ReadInt32());
 								}
@@ -521,13 +521,13 @@ public sealed partial class PBMessageSerializer : TypeModel
 			}
 			// The turn count is always written, even when zero.
 			int nTurnCount = a.nTurnCount;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(nTurnCount, pbw);
 			int nMasterHealSPoint = a.nMasterHealSPoint;
 			// A zero heal point is omitted, so it reads back as 0.
 			if (nMasterHealSPoint != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, pbw);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, pbw);
 				ProtoWriter.WriteInt32(nMasterHealSPoint, pbw);
 			}
 			ProtoWriter.AppendExtensionData(a, pbw);
@@ -633,16 +633,16 @@ public sealed partial class PBMessageSerializer : TypeModel
 				TypeModel.ThrowUnexpectedSubtype(typeof(H2_BattleUpdate.BUpdateData), a.GetType());
 			}
 			int nCasterID = a.nCasterID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(nCasterID, pbw);
 			int nTargetID = a.nTargetID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(nTargetID, pbw);
 			int nCurSPoint = a.nCurSPoint;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(nCurSPoint, pbw);
 			int nCurHPoint = a.nCurHPoint;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(nCurHPoint, pbw);
 			List<int> lstStateID = a.lstStateID;
 			List<int> list;
@@ -654,7 +654,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				while (i < count)
 				{
 					int num = list[i];
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, pbw);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, pbw);
 					ProtoWriter.WriteInt32(num, pbw);
 					i++;
 				}
@@ -679,7 +679,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				}
 			}
 			E_BATTLE_SKILL_TYPE bSkillType = a.eSkillType;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, pbw);
 			// Unlike the battle message, the skill type is always written, including ACTIVE (0).
 			switch (bSkillType)
 			{
@@ -721,10 +721,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 				break;
 			}
 			int nSkillID = a.nSkillID;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(nSkillID, pbw);
 			E_HARM_TYPE bHarmType = a.eHarmType;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, pbw);
 			// The harm type is always written, including NORMAL (0); values outside this table
 			// throw.
 			switch (bHarmType)
@@ -750,7 +750,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			}
 			int bApplyStateNum = a.bApplyStateNum;
 			// Written as given; nothing here checks it against the length of lstApplyStateID.
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(bApplyStateNum, pbw);
 			List<int> lstApplyStateID = a.lstApplyStateID;
 			if (lstApplyStateID != null)
@@ -761,13 +761,13 @@ public sealed partial class PBMessageSerializer : TypeModel
 				while (j < count2)
 				{
 					int num2 = list[j];
-					ProtoWriter.WriteFieldHeader(11, WireType.Varint, pbw);
+					ProtoWriter.WriteFieldHeader(11, WireType.Variant, pbw);
 					ProtoWriter.WriteInt32(num2, pbw);
 					j++;
 				}
 			}
 			int nAttackCount = a.nAttackCount;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, pbw);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, pbw);
 			ProtoWriter.WriteInt32(nAttackCount, pbw);
 			List<float> lstHealSPoint = a.lstHealSPoint;
 			if (lstHealSPoint != null)

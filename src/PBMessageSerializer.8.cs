@@ -5,7 +5,8 @@ using BUpdateData = RalveRen.H2_BattleUpdate.BUpdateData;
 public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
-  /// Reads a BUpdateData from the current message. Fields 1 to 13 go to a through m, enum fields
+  /// Reads a BUpdateData from the current message. Fields 1 to 13 go to the members that
+  /// WriteBUpdateData writes them from, nCasterID through lstHealSPoint, enum fields
   /// are range-checked, and unrecognized fields are preserved. If obj is passed in, it is filled in
   /// place instead of being replaced.
   /// </summary>
@@ -64,7 +65,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                   ProtoBuf.ProtoReader.NoteObject((object) instance, source);
                                   obj = instance;
                                 }
-                                List<float> floatList1 = obj.l;
+                                List<float> floatList1 = obj.lstHealSPoint;
                                 if (floatList1 == null)
                                   floatList1 = new List<float>();
                                 // A length-delimited header means the floats arrive packed in one
@@ -101,7 +102,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 ProtoBuf.ProtoReader.NoteObject((object) instance, source);
                                 obj = instance;
                               }
-                              obj.m = source.ReadInt32();
+                              obj.nAttackCount = source.ReadInt32();
                             }
                           }
                           else
@@ -112,7 +113,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                               ProtoBuf.ProtoReader.NoteObject((object) instance, source);
                               obj = instance;
                             }
-                            List<int> listInt2 = obj.k;
+                            List<int> listInt2 = obj.lstApplyStateID;
                             if (listInt2 == null)
                               listInt2 = new List<int>();
                             // Repeated ints accept both packed and unpacked encodings. The packed
@@ -146,7 +147,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject((object) instance, source);
                             obj = instance;
                           }
-                          obj.j = source.ReadInt32();
+                          obj.bApplyStateNum = source.ReadInt32();
                         }
                       }
                       else
@@ -163,23 +164,23 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         switch (harmType)
                         {
                           case 0:
-                            obj.i = E_HARM_TYPE.E_HARM_HP;
+                            obj.eHarmType = E_HARM_TYPE.E_HARM_HP;
                             break;
                           case 1:
-                            obj.i = E_HARM_TYPE.E_HARM_ANGER;
+                            obj.eHarmType = E_HARM_TYPE.E_HARM_ANGER;
                             break;
                           case 2:
-                            obj.i = E_HARM_TYPE.E_HARM_HURT;
+                            obj.eHarmType = E_HARM_TYPE.E_HARM_HURT;
                             break;
                           case 3:
-                            obj.i = E_HARM_TYPE.E_HARM_ADD_HP;
+                            obj.eHarmType = E_HARM_TYPE.E_HARM_ADD_HP;
                             break;
                           case 4:
-                            obj.i = E_HARM_TYPE.E_HARM_ADD_ANGER;
+                            obj.eHarmType = E_HARM_TYPE.E_HARM_ADD_ANGER;
                             break;
                           default:
                             // ThrowEnumException throws, so the break after it is never reached
-                            // and i keeps its previous value only if the exception is caught
+                            // and eHarmType keeps its previous value only if the exception is caught
                             // higher up.
                             source.ThrowEnumException(typeof (E_HARM_TYPE), harmType);
                             break;
@@ -194,7 +195,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object) instance, source);
                         obj = instance;
                       }
-                      obj.h = source.ReadInt32();
+                      obj.nSkillID = source.ReadInt32();
                     }
                   }
                   else
@@ -212,34 +213,34 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     switch (skillType)
                     {
                       case 0:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_HERO;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_HERO;
                         break;
                       case 1:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_NORMAL;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_NORMAL;
                         break;
                       case 2:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_ANGER;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_ANGER;
                         break;
                       case 3:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_PET;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_PET;
                         break;
                       case 4:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_SUMMON;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_SUMMON;
                         break;
                       case 5:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_BOSS;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_BOSS;
                         break;
                       case 6:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_MONSTER;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_MONSTER;
                         break;
                       case 7:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_BUFF;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_BUFF;
                         break;
                       case 8:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_INITIATIVE;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_INITIATIVE;
                         break;
                       case 10:
-                        obj.g = E_BATTLE_SKILL_TYPE.E_SKILL_SYS;
+                        obj.eSkillType = E_BATTLE_SKILL_TYPE.E_SKILL_SYS;
                         break;
                       default:
                         source.ThrowEnumException(typeof (E_BATTLE_SKILL_TYPE), skillType);
@@ -255,7 +256,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object) instance, source);
                     obj = instance;
                   }
-                  List<float> floatList2 = obj.f;
+                  List<float> floatList2 = obj.lstApplyStateRate;
                   if (floatList2 == null)
                     floatList2 = new List<float>();
                   // Field 6 uses the same packed and unpacked handling as field 13. It is a float
@@ -286,7 +287,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                   ProtoBuf.ProtoReader.NoteObject((object) instance, source);
                   obj = instance;
                 }
-                List<int> listInt1 = obj.e;
+                List<int> listInt1 = obj.lstStateID;
                 if (listInt1 == null)
                   listInt1 = new List<int>();
                 // Field 5 is an int list handled like field 11. It takes either packed varints or
@@ -317,7 +318,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject((object) instance, source);
                 obj = instance;
               }
-              obj.d = source.ReadInt32();
+              obj.nCurHPoint = source.ReadInt32();
             }
           }
           else
@@ -328,7 +329,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject((object) instance, source);
               obj = instance;
             }
-            obj.c = source.ReadInt32();
+            obj.nCurSPoint = source.ReadInt32();
           }
         }
         else
@@ -339,7 +340,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) instance, source);
             obj = instance;
           }
-          obj.b = source.ReadInt32();
+          obj.nTargetID = source.ReadInt32();
         }
       }
       else
@@ -350,7 +351,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           obj = instance;
         }
-        obj.a = source.ReadInt32();
+        obj.nCasterID = source.ReadInt32();
       }
     }
     // An empty message produces no field headers. This step still returns a fresh instance, so

@@ -4,7 +4,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
-    private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
     /// <summary>
     /// Writes ActionMoveAt. The three positions are fields 1, 2 and 6 and are optional. Direction
     /// (3), velocity (4) and moveStat (7) are always written, and userId (5) is written when not

@@ -1,6 +1,4 @@
-namespace ProtoBuf
 
-{
     #pragma warning disable 1591
 
     public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
@@ -16,7 +14,7 @@ namespace ProtoBuf
             // with the header already written. Field 1 with wire type Varint is the tag byte 0x08.
             // Every number in this chain is below 128 and fits in one varint byte, so a call
             // writes two bytes. For example, BattleIdStructDirectionFromNpcs becomes 08 0E.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             if (obj == global::RalveRen.E_BATTLE_ID.BattleIdNull) { global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); }
 
             else if (obj == global::RalveRen.E_BATTLE_ID.BattleIdMove) { global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); }
@@ -90,7 +88,7 @@ namespace ProtoBuf
         /// </summary>
         private static void WriteE_BATTLE_SKILL_TYPE(RalveRen.E_BATTLE_SKILL_TYPE obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The wire numbers are literals, not a cast of obj, so a member's underlying C# value
             // never reaches the stream; only the pairs listed in this chain do. Each pair must
             // match its case in ReadE_BATTLE_SKILL_TYPE, where 9 is also skipped and Icon is 10.
@@ -151,7 +149,7 @@ namespace ProtoBuf
         /// </summary>
         private static void WriteE_BATTLE_TYPE(RalveRen.E_BATTLE_TYPE obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Battle types skip 8 and 9 as well, and DataBuff goes out as 10. Adding or
             // renumbering a member means changing this chain and ReadE_BATTLE_TYPE together, or
             // the two sides stop agreeing.
@@ -206,7 +204,7 @@ namespace ProtoBuf
         /// </summary>
         private static void WriteE_BattleFState(RalveRen.E_BattleFState obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Every branch must keep the same number as its case in ReadE_BattleFState. Moving one
             // number on only one side makes the reader decode a neighbouring state, for example 24
             // as something other than BattleFSStun.
@@ -357,7 +355,7 @@ namespace ProtoBuf
         /// </summary>
         private static void WriteE_ERROR(RalveRen.E_ERROR obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             if (obj == global::RalveRen.E_ERROR.ErrorNull) { global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); }
 
             else if (obj == global::RalveRen.E_ERROR.ErrorIncorrectPassword) { global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); }
@@ -411,7 +409,7 @@ namespace ProtoBuf
         /// </summary>
         private static void WriteE_HARM_TYPE(RalveRen.E_HARM_TYPE obj, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             if (obj == global::RalveRen.E_HARM_TYPE.HarmTypeNull) { global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); }
 
             else if (obj == global::RalveRen.E_HARM_TYPE.HarmTypeMagic) { global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); }
@@ -446,4 +444,3 @@ namespace ProtoBuf
             return value;
         }
     }
-}

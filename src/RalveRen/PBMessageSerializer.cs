@@ -4,7 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using RalveRen;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace RalveRen {
     public sealed partial class PBMessageSerializer : TypeModel {
         /// <summary>
         /// Each key is the index used by the Serialize and Deserialize switches, so a type's number
@@ -245,7 +244,7 @@ namespace RalveRen {
         /// Dispatches on the key from GetKeyImpl; the cast on each case assumes the caller pairs
         /// the key with a value of the matching type, otherwise it throws InvalidCastException.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             switch (key)
             {
@@ -319,7 +318,7 @@ namespace RalveRen {
         /// Returns the object that was read, which may be the passed-in value filled in place or a
         /// new instance when value was null.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoReader source)
         {
             switch (key)
             {
@@ -396,5 +395,4 @@ namespace RalveRen {
             return null;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
