@@ -30,6 +30,7 @@ public class PBMessageSerializerTests
         foreach (var value in values)
         {
             Assert.Equivalent(value, Read(Write(value), value.GetType()), strict: true);
+            Assert.Equivalent(value, Model.DeepClone(value), strict: true);
         }
     }
 
@@ -201,9 +202,6 @@ public class PBMessageSerializerTests
         incoming.userId.Add("b");
         Read(Write(incoming), typeof(SUserList), users);
         Assert.Equal(new[] { "a", "b" }, users.userId);
-
-        var clone = Model.DeepClone(new H1_SendStartAgain { a = "x", d = 0 });
-        Assert.Equal("x", ((H1_SendStartAgain)clone).a);
     }
 
     [Fact]
