@@ -526,7 +526,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     var __list_m_pos = obj.c;
                     if (__list_m_pos == null)
                     {
-                        __list_m_pos = new System.Collections.Generic.List<int>();
+                        obj.c = __list_m_pos = new System.Collections.Generic.List<int>();
                     }
 
                     // A String wire type here means the integers arrive packed into one
@@ -639,7 +639,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     var __list_m_skillId = obj.f;
                     if (__list_m_skillId == null)
                     {
-                        __list_m_skillId = new System.Collections.Generic.List<int>();
+                        obj.f = __list_m_skillId = new System.Collections.Generic.List<int>();
                     }
 
                     if (reader.WireType == global::ProtoBuf.WireType.String)
@@ -679,7 +679,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     var __list_m_effectIds = obj.g;
                     if (__list_m_effectIds == null)
                     {
-                        __list_m_effectIds = new System.Collections.Generic.List<int>();
+                        obj.g = __list_m_effectIds = new System.Collections.Generic.List<int>();
                     }
 
                     if (reader.WireType == global::ProtoBuf.WireType.String)
@@ -901,7 +901,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     var __list_m_changeBgParams = obj.v;
                     if (__list_m_changeBgParams == null)
                     {
-                        __list_m_changeBgParams = new System.Collections.Generic.List<string>();
+                        obj.v = __list_m_changeBgParams = new System.Collections.Generic.List<string>();
                     }
 
                     // Strings cannot be packed, so only the repeated form with one header per

@@ -95,11 +95,11 @@ namespace RalveRen
     {
         public int a { get; set; }
         public E_BATTLE_ID b { get; set; }
-        public List<int> c { get; } = new List<int>();
+        public List<int> c { get; set; } = new List<int>();
         public E_PERSON_TYPE d { get; set; }
         public int e { get; set; }
-        public List<int> f { get; } = new List<int>();
-        public List<int> g { get; } = new List<int>();
+        public List<int> f { get; set; } = new List<int>();
+        public List<int> g { get; set; } = new List<int>();
         public string h { get; set; }
         public int i { get; set; }
         public int j { get; set; }
@@ -113,7 +113,7 @@ namespace RalveRen
         public int r { get; set; }
         public int s { get; set; }
         public int t { get; set; }
-        public List<string> v { get; } = new List<string>();
+        public List<string> v { get; set; } = new List<string>();
         public int t2 { get; set; }
         public int t3 { get; set; }
     }

@@ -126,6 +126,10 @@ public class PBMessageSerializerTests
             new H1_SendUseSkill { a = 1, b = E_BATTLE_SKILL_TYPE.E_SKILL_NO_CD, c = 3, d = 4, e = E_ERROR.E_ERROR_UNKNOWN, f = E_BATTLE_ID.E_BATTLE_ID_FIGHT_TIME_SCALE, g = "g" },
             new H1_TestData { a = 1, b = testClass, c = new H1_TestData.TestClass1 { a = 6, b = 7, c = 8, d = 9, e = 10, f = "k", g = "l", h = "m", i = "n", j = "o", k = 0.25f, l = 0.5f, m = 0.75f, n = 1f, o = 2f }, d = "d", e = 5 },
             testClass);
+        // A list the target holds as null is created by the read and stored on the target.
+        var target = new H1_BattleVerification { c = null, f = null, g = null, v = null };
+        Read(Write(verification), typeof(H1_BattleVerification), target);
+        Assert.Equivalent(new { c = verification.c, f = verification.f, g = verification.g, v = verification.v }, target);
     }
 
     [Fact]
