@@ -87,7 +87,6 @@ using RalveRen;
                         // still gets an object from the fallback after the loop, and a
                         // caller-supplied instance is filled in place rather than replaced.
                         if(instance == null) { instance = new global::RalveRen.UserStat(); ProtoReader.NoteObject(instance, source); }
-                        var tmp0 = instance;
                         var enumValue = source.ReadInt32();
                         switch (enumValue)
                         {
@@ -105,52 +104,45 @@ using RalveRen;
                         }
                     // When the enum read throws, this line is never reached; actTypeValue only
                     // carries a value forward within this one field.
-                    tmp0.actType = actTypeValue;
+                    instance.actType = actTypeValue;
                     break;
                     case 2:
                         if(instance == null) { instance = new global::RalveRen.UserStat(); ProtoReader.NoteObject(instance, source); }
-                        var tmp1 = instance;
                         var valueUserId = source.ReadString();
                         // A null string from the reader leaves the existing userId untouched, so
                         // merging into an existing instance keeps the earlier value.
-                        if (valueUserId != null) tmp1.userId = valueUserId;
+                        if (valueUserId != null) instance.userId = valueUserId;
                         break;
                     case 3:
                         if(instance == null) { instance = new global::RalveRen.UserStat(); ProtoReader.NoteObject(instance, source); }
-                        var tmp2 = instance;
                         // The current origin is passed into ReadPosition so that a repeated field
                         // 3 merges into the same Position object instead of replacing it.
-                        var tmpOrigin = instance.origin;
                         // StartSubItem and EndSubItem must wrap the nested read as a pair; the
                         // token bounds ReadPosition to the length-prefixed bytes of this field
                         // only.
                         var token0 = ProtoReader.StartSubItem(source);
-                        var valueOrigin = ReadPosition(tmpOrigin, source);
+                        var valueOrigin = ReadPosition(instance.origin, source);
                         ProtoReader.EndSubItem(token0, source);
                         // Assigning back covers the case where origin was null and ReadPosition
                         // had to create a fresh Position.
-                        if (valueOrigin != null) tmp2.origin = valueOrigin;
+                        if (valueOrigin != null) instance.origin = valueOrigin;
                         break;
                     case 4:
                         if(instance == null) { instance = new global::RalveRen.UserStat(); ProtoReader.NoteObject(instance, source); }
-                        var tmp3 = instance;
                         // Same merge pattern as origin: field 4 reuses any existing current
                         // Position.
-                        var tmpCurrent = instance.current;
                         var token1 = ProtoReader.StartSubItem(source);
-                        var valueCurrent = ReadPosition(tmpCurrent, source);
+                        var valueCurrent = ReadPosition(instance.current, source);
                         ProtoReader.EndSubItem(token1, source);
-                        if (valueCurrent != null) tmp3.current = valueCurrent;
+                        if (valueCurrent != null) instance.current = valueCurrent;
                         break;
                     case 5:
                         if(instance == null) { instance = new global::RalveRen.UserStat(); ProtoReader.NoteObject(instance, source); }
-                        var tmp4 = instance;
                         // Same merge pattern as origin: field 5 reuses any existing dest Position.
-                        var tmpDest = instance.dest;
                         var token2 = ProtoReader.StartSubItem(source);
-                        var valueDest = ReadPosition(tmpDest, source);
+                        var valueDest = ReadPosition(instance.dest, source);
                         ProtoReader.EndSubItem(token2, source);
-                        if (valueDest != null) tmp4.dest = valueDest;
+                        if (valueDest != null) instance.dest = valueDest;
                         break;
                     // Field numbers 6 to 8 have no case and fall to the default branch below, so
                     // they are kept only as extension data.
@@ -162,15 +154,13 @@ using RalveRen;
                         break;
                     case 10:
                         if(instance == null) { instance = new global::RalveRen.UserStat(); ProtoReader.NoteObject(instance, source); }
-                        var tmp6 = instance;
                         var valueServerId = source.ReadString();
-                        if (valueServerId != null) tmp6.serverId = valueServerId;
+                        if (valueServerId != null) instance.serverId = valueServerId;
                         break;
                     case 11:
                         if(instance == null) { instance = new global::RalveRen.UserStat(); ProtoReader.NoteObject(instance, source); }
-                        var tmp7 = instance;
                         var valuePlatId = source.ReadString();
-                        if (valuePlatId != null) tmp7.platId = valuePlatId;
+                        if (valuePlatId != null) instance.platId = valuePlatId;
                         break;
                     default:
                         if(instance == null) { instance = new global::RalveRen.UserStat(); ProtoReader.NoteObject(instance, source); }
