@@ -45,24 +45,24 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 // Unknown field numbers are kept as extension data instead of
                                 // being skipped. This lets them survive a read followed by a write
                                 // of the same object.
-                                if ((object) obj == null)
+                                if (obj == null)
                                 {
                                   // The instance is created only when the first field is met, and
                                   // it is registered with NoteObject before any value is read.
                                   // This ordering matters so reference tracking in the reader sees
                                   // the object that the later fields fill.
                                   BUpdateData instance = new BUpdateData();
-                                  ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                                  ProtoBuf.ProtoReader.NoteObject(instance, source);
                                   obj = instance;
                                 }
-                                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                                source.AppendExtensionData(obj);
                               }
                               else
                               {
-                                if ((object) obj == null)
+                                if (obj == null)
                                 {
                                   BUpdateData instance = new BUpdateData();
-                                  ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                                  ProtoBuf.ProtoReader.NoteObject(instance, source);
                                   obj = instance;
                                 }
                                 List<float> floatList1 = obj.lstHealSPoint;
@@ -96,10 +96,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             }
                             else
                             {
-                              if ((object) obj == null)
+                              if (obj == null)
                               {
                                 BUpdateData instance = new BUpdateData();
-                                ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                                 obj = instance;
                               }
                               obj.nAttackCount = source.ReadInt32();
@@ -107,10 +107,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                           }
                           else
                           {
-                            if ((object) obj == null)
+                            if (obj == null)
                             {
                               BUpdateData instance = new BUpdateData();
-                              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                              ProtoBuf.ProtoReader.NoteObject(instance, source);
                               obj = instance;
                             }
                             List<int> listInt2 = obj.lstApplyStateID;
@@ -141,10 +141,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                          if ((object) obj == null)
+                          if (obj == null)
                           {
                             BUpdateData instance = new BUpdateData();
-                            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                             obj = instance;
                           }
                           obj.bApplyStateNum = source.ReadInt32();
@@ -152,10 +152,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                       }
                       else
                       {
-                        if ((object) obj == null)
+                        if (obj == null)
                         {
                           BUpdateData instance = new BUpdateData();
-                          ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                          ProtoBuf.ProtoReader.NoteObject(instance, source);
                           obj = instance;
                         }
                         int harmType = source.ReadInt32();
@@ -189,10 +189,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                      if ((object) obj == null)
+                      if (obj == null)
                       {
                         BUpdateData instance = new BUpdateData();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                       }
                       obj.nSkillID = source.ReadInt32();
@@ -200,10 +200,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                   }
                   else
                   {
-                    if ((object) obj == null)
+                    if (obj == null)
                     {
                       BUpdateData instance = new BUpdateData();
-                      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                      ProtoBuf.ProtoReader.NoteObject(instance, source);
                       obj = instance;
                     }
                     int skillType = source.ReadInt32();
@@ -250,10 +250,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                  if ((object) obj == null)
+                  if (obj == null)
                   {
                     BUpdateData instance = new BUpdateData();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                     obj = instance;
                   }
                   List<float> floatList2 = obj.lstApplyStateRate;
@@ -281,10 +281,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
               }
               else
               {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                   BUpdateData instance = new BUpdateData();
-                  ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
                   obj = instance;
                 }
                 List<int> listInt1 = obj.lstStateID;
@@ -312,10 +312,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 BUpdateData instance = new BUpdateData();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
                 obj = instance;
               }
               obj.nCurHPoint = source.ReadInt32();
@@ -323,10 +323,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           }
           else
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               BUpdateData instance = new BUpdateData();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
               obj = instance;
             }
             obj.nCurSPoint = source.ReadInt32();
@@ -334,10 +334,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             BUpdateData instance = new BUpdateData();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           obj.nTargetID = source.ReadInt32();
@@ -345,10 +345,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           BUpdateData instance = new BUpdateData();
-          ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          ProtoBuf.ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         obj.nCasterID = source.ReadInt32();
@@ -356,10 +356,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     }
     // An empty message produces no field headers. This step still returns a fresh instance, so
     // callers never get null from this method.
-    if ((object) obj == null)
+    if (obj == null)
     {
       BUpdateData instance = new BUpdateData();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     return obj;
@@ -375,8 +375,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A derived type would have fields this writer does not know,
     // so it is rejected instead of being written partially.
-    if (((object) obj).GetType() != typeof (H2_BattleVerification))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (H2_BattleVerification), ((object) obj).GetType());
+    if (obj.GetType() != typeof (H2_BattleVerification))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (H2_BattleVerification), obj.GetType());
     // Fields 1 to 3 are always written, even when zero or the first enum value, while field 4 is
     // omitted when zero. A reader therefore sees d as 0 both when it was sent as 0 and when it was
     // absent.
@@ -421,7 +421,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) e_Error);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, e_Error);
         break;
     }
     E_BATTLE_ID eBattleId = obj.c;
@@ -476,7 +476,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(14, dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) eBattleId);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, eBattleId);
         break;
     }
     int num2 = obj.d;
@@ -488,7 +488,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     }
     // Extension data captured on read is written after the known fields, so unknown fields
     // received earlier are passed on.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -510,20 +510,20 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           {
             if (num1 != 4)
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 H2_BattleVerification instance = new H2_BattleVerification();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
                 obj = instance;
               }
-              source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+              source.AppendExtensionData(obj);
             }
             else
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 H2_BattleVerification instance = new H2_BattleVerification();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
                 obj = instance;
               }
               obj.d = source.ReadInt32();
@@ -531,10 +531,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           }
           else
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               H2_BattleVerification instance = new H2_BattleVerification();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
               obj = instance;
             }
             H2_BattleVerification verification = obj;
@@ -594,10 +594,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             H2_BattleVerification instance = new H2_BattleVerification();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           H2_BattleVerification verification = obj;
@@ -643,20 +643,20 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           H2_BattleVerification instance = new H2_BattleVerification();
-          ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          ProtoBuf.ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         obj.a = source.ReadInt32();
       }
     }
     // A message with no fields still yields a new, default-filled instance.
-    if ((object) obj == null)
+    if (obj == null)
     {
       H2_BattleVerification instance = new H2_BattleVerification();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     return obj;
@@ -670,12 +670,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     H2_InitBossBlood obj,
     ProtoBuf.ProtoWriter dest)
   {
-    if (((object) obj).GetType() != typeof (H2_InitBossBlood))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (H2_InitBossBlood), ((object) obj).GetType());
+    if (obj.GetType() != typeof (H2_InitBossBlood))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (H2_InitBossBlood), obj.GetType());
     int num = obj.a;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -690,30 +690,30 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     {
       if (num != 1)
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           H2_InitBossBlood instance = new H2_InitBossBlood();
-          ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          ProtoBuf.ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        source.AppendExtensionData(obj);
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           H2_InitBossBlood instance = new H2_InitBossBlood();
-          ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          ProtoBuf.ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         obj.a = source.ReadInt32();
       }
     }
     // An empty message returns a new instance rather than null.
-    if ((object) obj == null)
+    if (obj == null)
     {
       H2_InitBossBlood instance = new H2_InitBossBlood();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     return obj;
@@ -725,8 +725,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void WriteHurt(Hurt obj, ProtoBuf.ProtoWriter dest)
   {
-    if (((object) obj).GetType() != typeof (Hurt))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Hurt), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Hurt))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Hurt), obj.GetType());
     Hurt.ObjectType hurterType = obj.hurterType;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     // Only E_HERO and E_PET can be sent, as 0 and 1. Any other value of the enum throws before the
@@ -740,7 +740,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) hurterType);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, hurterType);
         break;
     }
     Hurt.ObjectType attackterType = obj.attackterType;
@@ -754,7 +754,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) attackterType);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, attackterType);
         break;
     }
     string hurterIdStr = obj.hurterIdStr;
@@ -782,7 +782,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     int maxHp = obj.maxHP;
     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(maxHp, dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -808,20 +808,20 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                   if (num != 7)
                   {
-                    if ((object) obj == null)
+                    if (obj == null)
                     {
                       Hurt instance = new Hurt();
-                      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                      ProtoBuf.ProtoReader.NoteObject(instance, source);
                       obj = instance;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                   }
                   else
                   {
-                    if ((object) obj == null)
+                    if (obj == null)
                     {
                       Hurt instance = new Hurt();
-                      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                      ProtoBuf.ProtoReader.NoteObject(instance, source);
                       obj = instance;
                     }
                     obj.maxHP = source.ReadInt32();
@@ -829,10 +829,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                  if ((object) obj == null)
+                  if (obj == null)
                   {
                     Hurt instance = new Hurt();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                     obj = instance;
                   }
                   obj.currHP = source.ReadInt32();
@@ -840,10 +840,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
               }
               else
               {
-                if ((object) obj == null)
+                if (obj == null)
                 {
                   Hurt instance = new Hurt();
-                  ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                  ProtoBuf.ProtoReader.NoteObject(instance, source);
                   obj = instance;
                 }
                 obj.idamage = source.ReadInt32();
@@ -851,10 +851,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-              if ((object) obj == null)
+              if (obj == null)
               {
                 Hurt instance = new Hurt();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
                 obj = instance;
               }
               Hurt hurt2 = obj;
@@ -867,10 +867,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           }
           else
           {
-            if ((object) obj == null)
+            if (obj == null)
             {
               Hurt instance = new Hurt();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              ProtoBuf.ProtoReader.NoteObject(instance, source);
               obj = instance;
             }
             Hurt hurt3 = obj;
@@ -881,10 +881,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         }
         else
         {
-          if ((object) obj == null)
+          if (obj == null)
           {
             Hurt instance = new Hurt();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           Hurt hurt4 = obj;
@@ -907,10 +907,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       }
       else
       {
-        if ((object) obj == null)
+        if (obj == null)
         {
           Hurt instance = new Hurt();
-          ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          ProtoBuf.ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         Hurt hurt5 = obj;
@@ -930,10 +930,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       }
     }
     // An empty message returns a new Hurt rather than null.
-    if ((object) obj == null)
+    if (obj == null)
     {
       Hurt instance = new Hurt();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     return obj;
@@ -955,7 +955,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
         break;
     }
   }

@@ -317,7 +317,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 			  break;
 		}
 		// Re-emits unknown fields that the reader captured, so they round-trip through this type.
-		ProtoWriter.AppendExtensionData((IExtensible) model, writer);
+		ProtoWriter.AppendExtensionData(model, writer);
 	}
 
 	/// <summary>
@@ -361,7 +361,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 				 ProtoReader.NoteObject(objA, reader);
 				 model = objA;
 			  }
-			  reader.AppendExtensionData((IExtensible) model);
+			  reader.AppendExtensionData(model);
 		   } else {
 			  if (model == null) {
 				 H1_BattleFinish objA = new H1_BattleFinish();
@@ -466,7 +466,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 		   ProtoWriter.WriteInt32((Int32) lastSequence, writer);
 		}
 
-		ProtoWriter.AppendExtensionData((IExtensible) model, writer);
+		ProtoWriter.AppendExtensionData(model, writer);
 	}
 
 	private static H1_BattleGetUpdate ReadH1_BattleGetUpdate(H1_BattleGetUpdate model, ProtoReader reader) {
@@ -510,7 +510,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 				 ProtoReader.NoteObject(objA, reader);
 				 model = objA;
 			  }
-			  reader.AppendExtensionData((IExtensible) model);
+			  reader.AppendExtensionData(model);
 		   } else {
 			  if (model == null) {
 				 H1_BattleGetUpdate objA = new H1_BattleGetUpdate();
@@ -605,7 +605,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 			  ProtoWriter.ThrowEnumException(writer, objB);
 			  break;
 		}
-		ProtoWriter.AppendExtensionData((IExtensible) model, writer);
+		ProtoWriter.AppendExtensionData(model, writer);
 	}
 
 	/// <summary>
@@ -645,7 +645,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 				 ProtoReader.NoteObject(objA, reader);
 				 model = objA;
 			  }
-			  reader.AppendExtensionData((IExtensible) model);
+			  reader.AppendExtensionData(model);
 		   } else {
 			  if (model == null) {
 				 H1_BattlerData objA = new H1_BattlerData();

@@ -73,7 +73,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         ProtoWriter.WriteBoolean(flag, dest);
         // Unknown fields kept from an earlier read are written after the known ones, so they are
         // not lost when the object is sent again.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::RalveRen.Tick ReadTick(global::RalveRen.Tick instance, ProtoReader source) {
         int num;
@@ -246,7 +246,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 break;
 
             default:
-                ProtoWriter.ThrowEnumException(dest, (object) value);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -418,7 +418,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, (object) item1Type);
+                ProtoWriter.ThrowEnumException(dest, item1Type);
                 break;
         }
         // id and num are always written, zero included, so every write emits fields 1, 2 and 3 in
@@ -429,7 +429,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         int num = instance.num;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::RalveRen.UserItemAction ReadUserItemAction(global::RalveRen.UserItemAction instance, ProtoReader source) {
         // Declared outside the loop. itmeType on the instance is only assigned after a number has
@@ -507,7 +507,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, (object) value);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -552,7 +552,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, (object) actType);
+                ProtoWriter.ThrowEnumException(dest, actType);
                 break;
         }
         // userId is written whenever it is non-null, so an empty string goes out as a zero-length
@@ -568,21 +568,21 @@ public sealed partial class PBMessageSerializer : TypeModel {
             // WireType.String marks a length-delimited field. StartSubItem/EndSubItem wrap the
             // position so its length prefix reflects what WritePosition wrote. A null position is
             // left out entirely.
-            SubItemToken token = ProtoWriter.StartSubItem((object) instance.origin, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(instance.origin, dest);
             WritePosition(instance.origin, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.current != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object) instance.current, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(instance.current, dest);
             WritePosition(instance.current, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.dest != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object) instance.dest, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(instance.dest, dest);
             WritePosition(instance.dest, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -604,6 +604,6 @@ public sealed partial class PBMessageSerializer : TypeModel {
             ProtoWriter.WriteString(instance.platId, dest);
         }
         // Unknown fields captured on an earlier read are appended after all known fields.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
