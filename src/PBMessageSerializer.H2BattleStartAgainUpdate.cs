@@ -252,7 +252,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 																ProtoReader.NoteObject(h2_BattleStartAgain3, reader);
 																message = h2_BattleStartAgain3;
 															}
-															H2_BattleStartAgain h2_BattleStartAgain4 = message;
 															int num2 = reader.ReadInt32();
 															// Wire values outside 0–5 throw instead of producing
 															// an undefined enum value.
@@ -281,7 +280,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 																reader.ThrowEnumException(typeof(E_PERSON_TYPE), num2);
 																break;
 															}
-															h2_BattleStartAgain4.ePersonType = personType;
+															message.ePersonType = personType;
 														}
 													}
 													else
@@ -411,7 +410,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 							ProtoReader.NoteObject(h2_BattleStartAgain13, reader);
 							message = h2_BattleStartAgain13;
 						}
-						H2_BattleStartAgain h2_BattleStartAgain14 = message;
 						int num3 = reader.ReadInt32();
 						// Wire values outside 0–14 throw, so the table must stay in step with the
 						// writer's table.
@@ -467,7 +465,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 							reader.ThrowEnumException(typeof(E_BATTLE_ID), num3);
 							break;
 						}
-						h2_BattleStartAgain14.eBattleID = eBattleID;
+						message.eBattleID = eBattleID;
 					}
 				}
 				else

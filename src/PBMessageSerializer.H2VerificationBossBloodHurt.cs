@@ -857,12 +857,11 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                 obj = instance;
               }
-              Hurt hurt2 = obj;
               string str = source.ReadString();
               // The string is assigned only when one was read, so a value already set on a reused
               // obj is not replaced by null.
               if (str != null)
-                hurt2.attackterIdStr = str;
+                obj.attackterIdStr = str;
             }
           }
           else
@@ -873,10 +872,9 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject(instance, source);
               obj = instance;
             }
-            Hurt hurt3 = obj;
             string str = source.ReadString();
             if (str != null)
-              hurt3.hurterIdStr = str;
+              obj.hurterIdStr = str;
           }
         }
         else
@@ -887,17 +885,16 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
-          Hurt hurt4 = obj;
           int objectType = source.ReadInt32();
           // Field 2 is the attacker type and field 1 is the hurt side's type. Both accept only 0
           // or 1.
           switch (objectType)
           {
             case 0:
-              hurt4.attackterType = Hurt.ObjectType.E_HERO;
+              obj.attackterType = Hurt.ObjectType.E_HERO;
               break;
             case 1:
-              hurt4.attackterType = Hurt.ObjectType.E_PET;
+              obj.attackterType = Hurt.ObjectType.E_PET;
               break;
             default:
               source.ThrowEnumException(typeof (Hurt.ObjectType), objectType);
@@ -913,15 +910,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
-        Hurt hurt5 = obj;
         int objectType = source.ReadInt32();
         switch (objectType)
         {
           case 0:
-            hurt5.hurterType = Hurt.ObjectType.E_HERO;
+            obj.hurterType = Hurt.ObjectType.E_HERO;
             break;
           case 1:
-            hurt5.hurterType = Hurt.ObjectType.E_PET;
+            obj.hurterType = Hurt.ObjectType.E_PET;
             break;
           default:
             source.ThrowEnumException(typeof (Hurt.ObjectType), objectType);
