@@ -407,9 +407,9 @@ public sealed partial class PBMessageSerializer : TypeModel {
         if (instance.GetType() != typeof (global::RalveRen.UserItemAction))
             TypeModel.ThrowUnexpectedSubtype(typeof (global::RalveRen.UserItemAction), instance.GetType());
         // Only 0 and 1 are accepted; any other ITEM_TYPE throws.
-        global::RalveRen.UserItemAction.ITEM_TYPE item1Type = instance.itmeType;
+        global::RalveRen.UserItemAction.ITEM_TYPE itemType = instance.itmeType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (item1Type)
+        switch (itemType)
         {
             case (global::RalveRen.UserItemAction.ITEM_TYPE)0:
                 ProtoWriter.WriteInt32(0, dest);
@@ -418,7 +418,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, item1Type);
+                ProtoWriter.ThrowEnumException(dest, itemType);
                 break;
         }
         // id and num are always written, zero included, so every write emits fields 1, 2 and 3 in
@@ -434,7 +434,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
     private static global::RalveRen.UserItemAction ReadUserItemAction(global::RalveRen.UserItemAction instance, ProtoReader source) {
         // Declared outside the loop. itmeType on the instance is only assigned after a number has
         // passed the switch, so if field 1 is absent the instance keeps its existing value.
-        global::RalveRen.UserItemAction.ITEM_TYPE item1Type = default (global::RalveRen.UserItemAction.ITEM_TYPE);
+        global::RalveRen.UserItemAction.ITEM_TYPE itemType = default (global::RalveRen.UserItemAction.ITEM_TYPE);
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -450,15 +450,14 @@ public sealed partial class PBMessageSerializer : TypeModel {
                         instance = new global::RalveRen.UserItemAction();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::RalveRen.UserItemAction userItemAction1 = instance;
                     int num1 = source.ReadInt32();
                     switch (num1)
                     {
                         case 0:
-                            item1Type = (global::RalveRen.UserItemAction.ITEM_TYPE)0;
+                            itemType = (global::RalveRen.UserItemAction.ITEM_TYPE)0;
                             break;
                         case 1:
-                            item1Type = (global::RalveRen.UserItemAction.ITEM_TYPE)1;
+                            itemType = (global::RalveRen.UserItemAction.ITEM_TYPE)1;
                             break;
                         default:
                             source.ThrowEnumException(typeof (global::RalveRen.UserItemAction.ITEM_TYPE), num1);
@@ -466,7 +465,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     }
                     // Reached only when the number was 0 or 1; an invalid number throws before the
                     // instance is changed.
-                    userItemAction1.itmeType = item1Type;
+                    instance.itmeType = itemType;
                     break;
                 case 2:
                     if (instance == null) {
